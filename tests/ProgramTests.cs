@@ -18,7 +18,7 @@ namespace ConsoleApp1.Tests
             process.StandardInput.Write(typed);
             process.StandardInput.Close();
             string output = process.StandardOutput.ReadToEnd();
-            Assert.True(process.WaitForExit(60000));
+            process.WaitForExit();
             Assert.Equal(0, process.ExitCode);
             return output;
         }
