@@ -10,19 +10,27 @@ namespace ConsoleApp1
             string str;
             short v1;
             short v2;
-            // Int16.Parse throws on empty or non-numeric input or values outside -32768..32767,
-            // and nothing catches it, so the program ends there.
-            switch (Int16.Parse(Console.ReadLine()))
+            // Empty or non-numeric input or values outside -32768..32767 give 0, which goes to the
+            // error below.
+            switch (Int16.TryParse(Console.ReadLine(), out short choice) ? choice : 0)
             {
 
                 case 1:
-                    Console.WriteLine("enter number 1");
-                    str = Console.ReadLine();
-                    // Convert.ToInt16 throws on text that is not a number in the short range. A
+                    // Text that is not a number in the short range is asked for again. A
                     // null line gives 0.
+                    do
+                    {
+                        Console.WriteLine("enter number 1");
+                        str = Console.ReadLine();
+                    }
+                    while (str != null && !Int16.TryParse(str, out _));
                     v1 = Convert.ToInt16(str);
-                    Console.WriteLine("enter number 2");
-                    str = Console.ReadLine();
+                    do
+                    {
+                        Console.WriteLine("enter number 2");
+                        str = Console.ReadLine();
+                    }
+                    while (str != null && !Int16.TryParse(str, out _));
                     v2 = Convert.ToInt16(str);
                     // Both operands are widened to int before adding, so 32767 + 32767 gives 65534
                     // rather than wrapping around as a short would.
@@ -33,11 +41,19 @@ namespace ConsoleApp1
                     break;
 
                 case 2:
-                    Console.WriteLine("enter number 1");
-                    str = Console.ReadLine();
+                    do
+                    {
+                        Console.WriteLine("enter number 1");
+                        str = Console.ReadLine();
+                    }
+                    while (str != null && !Int16.TryParse(str, out _));
                     int valueOne = Convert.ToInt16(str);
-                    Console.WriteLine("enter number 2");
-                    str = Console.ReadLine();
+                    do
+                    {
+                        Console.WriteLine("enter number 2");
+                        str = Console.ReadLine();
+                    }
+                    while (str != null && !Int16.TryParse(str, out _));
                     int valueTwo = Convert.ToInt16(str);
                     int resultTwo = valueOne - valueTwo;
                     Console.WriteLine("result = " + resultTwo);

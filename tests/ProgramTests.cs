@@ -27,18 +27,21 @@ namespace ConsoleApp1.Tests
         public void AddWidensToInt()
         {
             Assert.Contains("result = 65534\r\n", Run("1\n32767\n32767\n\n"));
+            Assert.Contains("result = 12\r\n", Run("1\nx\n5\n40000\n7\n\n"));
         }
 
         [Fact]
         public void Subtract()
         {
             Assert.Contains("result = -15\r\n", Run("2\n30\n45\n\n"));
+            Assert.Contains("result = -15\r\n", Run("2\n40000\n30\nx\n45\n\n"));
         }
 
         [Fact]
         public void OtherChoiceIsError()
         {
             Assert.Contains("error 10 no 1 or 2...", Run("3\n\n"));
+            Assert.Contains("error 10 no 1 or 2...", Run("a\n\n"));
         }
     }
 }
